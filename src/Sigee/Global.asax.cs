@@ -1,0 +1,3 @@
+public class global_asax : System.Web.HttpApplication
+{
+}
