@@ -7,6 +7,7 @@ PORT=${1:-8080}
 SITE=$PWD/src/Sigee
 
 dotnet build "$SITE/Sigee.csproj" -nologo -v q
+[ -f "$SITE/App_Data/Sigee.db" ] || sqlite3 "$SITE/App_Data/Sigee.db" < "$SITE/App_Data/Sigee.sql"
 
 FCGI_PORT=$((PORT + 1))
 while (exec 3<>/dev/tcp/127.0.0.1/$FCGI_PORT) 2>/dev/null; do FCGI_PORT=$((FCGI_PORT + 1)); done

@@ -30,12 +30,19 @@ public sealed class Site : IDisposable
         {
             try
             {
-                if (Http.GetAsync("RelatorioReembolso_Action.aspx").Result.StatusCode == HttpStatusCode.OK) return;
+                if (Http.GetAsync("RelatorioReembolso_Action.aspx").Result.StatusCode == HttpStatusCode.OK) break;
             }
             catch (AggregateException) { }
             if (servidor.HasExited || DateTime.Now > limite) throw new Exception("run.sh did not serve the site");
             Thread.Sleep(1000);
         }
+
+        // The tests' rows, in the copy's own database that run.sh created.
+        Process.Start("sqlite3", [Path.Combine(Pasta, "src", "Sigee", "App_Data", "Sigee.db"),
+            "INSERT INTO Reembolso (CodEmpr, CodFunc, Data, Descricao, Valor) VALUES " +
+            "(3, 7, '2026-03-31', 'Almoço com cliente', 120), (3, 7, '2026-03-05', 'Táxi <aeroporto>', 45.5), " +
+            "(3, 7, '2026-04-01', 'Hotel', 999.99), (3, 8, '2026-03-10', 'Outro funcionário', 777.77), " +
+            "(4, 7, '2026-03-10', 'Outra empresa', 555.55)"]).WaitForExit();
     }
 
     static void Copiar(string origem, string destino)

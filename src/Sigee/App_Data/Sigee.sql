@@ -1,0 +1,8 @@
+CREATE TABLE Reembolso (
+    CodReembolso INTEGER PRIMARY KEY,
+    CodEmpr INTEGER NOT NULL,
+    CodFunc INTEGER NOT NULL,
+    Data DATE NOT NULL,
+    Descricao VARCHAR(200) NOT NULL,
+    Valor DECIMAL(10,2) NOT NULL
+);
