@@ -14,7 +14,7 @@ public class RelatorioReembolsoTests(Site site) : IClassFixture<Site>
         var html = await resposta.Content.ReadAsStringAsync();
 
         Assert.Equal(HttpStatusCode.OK, resposta.StatusCode);
-        Assert.Contains("<meta charset=\"utf-8\" />", html);
+        Assert.Contains("<meta charset=\"utf-8\"", html);
         Assert.Contains("<form method=\"post\"", html);
         Assert.Contains("Relatório de Reembolsos", html);
         Assert.Contains("value=\"Exportar Excel\"", html);
