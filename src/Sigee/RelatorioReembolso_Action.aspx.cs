@@ -63,9 +63,10 @@ namespace Sigee
                     html.Append("<table border=\"1\"><tr><th>Data</th><th>Descrição</th><th>Valor</th></tr>");
                     while (leitor.Read())
                     {
+                        var valor = leitor.GetDecimal(2);
                         html.AppendFormat("<tr><td>{0:dd/MM/yyyy}</td><td>{1}</td><td>{2:C}</td></tr>",
-                            leitor.GetDateTime(0), HttpUtility.HtmlEncode(leitor.GetString(1)), leitor.GetDecimal(2));
-                        total += leitor.GetDecimal(2);
+                            leitor.GetDateTime(0), HttpUtility.HtmlEncode(leitor.GetString(1)), valor);
+                        total += valor;
                     }
                 }
             }

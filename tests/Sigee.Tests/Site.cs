@@ -7,7 +7,7 @@ namespace Sigee.Tests;
 // Serves a copy of the site (src/Sigee without its database) through the project's run.sh on a port of its own.
 public sealed class Site : IDisposable
 {
-    public readonly string Pasta = Directory.CreateTempSubdirectory("sigee-").FullName;
+    readonly string Pasta = Directory.CreateTempSubdirectory("sigee-").FullName;
     public readonly HttpClient Http;
     readonly Process servidor;
 
