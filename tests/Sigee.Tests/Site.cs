@@ -7,7 +7,7 @@ namespace Sigee.Tests;
 // Serves a copy of the site (src/Sigee without its database) through the project's run.sh on a port of its own.
 public sealed class Site : IDisposable
 {
-    readonly string Pasta = Directory.CreateTempSubdirectory("sigee-").FullName;
+    readonly string pastaDoSite = Directory.CreateTempSubdirectory("sigee-").FullName;
     public readonly HttpClient Http;
     readonly Process servidor;
 
@@ -15,14 +15,14 @@ public sealed class Site : IDisposable
     {
         var raiz = AppContext.BaseDirectory;
         while (!File.Exists(Path.Combine(raiz, "run.sh"))) raiz = Path.GetDirectoryName(raiz)!;
-        File.Copy(Path.Combine(raiz, "run.sh"), Path.Combine(Pasta, "run.sh"));
-        Copiar(Path.Combine(raiz, "src", "Sigee"), Path.Combine(Pasta, "src", "Sigee"));
+        File.Copy(Path.Combine(raiz, "run.sh"), Path.Combine(pastaDoSite, "run.sh"));
+        Copiar(Path.Combine(raiz, "src", "Sigee"), Path.Combine(pastaDoSite, "src", "Sigee"));
 
         var escuta = new TcpListener(IPAddress.Loopback, 0);
         escuta.Start();
         var porta = ((IPEndPoint)escuta.LocalEndpoint).Port;
         escuta.Stop();
-        servidor = Process.Start(new ProcessStartInfo("bash", $"run.sh {porta}") { WorkingDirectory = Pasta })!;
+        servidor = Process.Start(new ProcessStartInfo("bash", $"run.sh {porta}") { WorkingDirectory = pastaDoSite })!;
         Http = new HttpClient { BaseAddress = new Uri($"http://127.0.0.1:{porta}/") };
 
         var limite = DateTime.Now.AddMinutes(3);
@@ -38,7 +38,7 @@ public sealed class Site : IDisposable
         }
 
         // The tests' rows, in the copy's own database that run.sh created.
-        Process.Start("sqlite3", [Path.Combine(Pasta, "src", "Sigee", "App_Data", "Sigee.db"),
+        Process.Start("sqlite3", [Path.Combine(pastaDoSite, "src", "Sigee", "App_Data", "Sigee.db"),
             "INSERT INTO Reembolso (CodEmpr, CodFunc, Data, Descricao, Valor) VALUES " +
             "(3, 7, '2026-03-31', 'Almoço com cliente', 120), (3, 7, '2026-03-05', 'Táxi <aeroporto>', 45.5), " +
             "(3, 7, '2026-04-01', 'Hotel', 999.99), (3, 8, '2026-03-10', 'Outro funcionário', 777.77), " +
@@ -58,6 +58,6 @@ public sealed class Site : IDisposable
     {
         Process.Start("kill", servidor.Id.ToString()).WaitForExit();
         servidor.WaitForExit(30000);
-        Directory.Delete(Pasta, true);
+        Directory.Delete(pastaDoSite, true);
     }
 }
